@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ResultAtomDC.aspx.cs" Inherits="PaymentGateway_ResultAtomDC" Theme="Blue" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ResultAtomDC.aspx.cs" Inherits="PaymentGateway_ResultAtomDC" Theme="Blue" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -3,7 +3,6 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build -nologo -v q
-mkdir -p obj
 trap 'kill $(jobs -p) 2>/dev/null; wait' EXIT
 trap exit INT TERM
 fastcgi-mono-server4 --applications=/:src --socket=tcp:127.0.0.1:9000 &

@@ -9,7 +9,7 @@ namespace FT
         private static readonly object logLock = new object();
 
         /// <summary>
-        /// Appends one timestamped line to App_Data/{category}.log; ASP.NET never serves App_Data,
+        /// Appends one timestamped line to App_Data/{category}.log; App_Data is never served
         /// and the log holds payment data.
         /// </summary>
         public static void WriteLog(string page, string method, string message, string category)

@@ -22,8 +22,7 @@ public partial class PaymentGateway_ResultAtomDC : FT.BasePageUI
         {
             try
             {   
-                NameValueCollection nvcatomData = new NameValueCollection();
-                nvcatomData = Request.Form;
+                NameValueCollection nvcatomData = Request.Form;
                 LogWriter.WriteLog("ResultAtomDC.aspx", "Page_Load", nvcatomData.ToString(), "PG");
                 LogWriter.WriteLog("ResultAtomDC.aspx", "Page_Load", Convert.ToString(Request.UrlReferrer), "PG");
                 // The status markup is written as raw HTML into the div, not encoded text.
